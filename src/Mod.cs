@@ -1,0 +1,7 @@
+namespace WindowsFormsApplication1
+{
+    public enum Mod
+    {
+        Mod4
+    }
+}
